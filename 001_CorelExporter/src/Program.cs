@@ -1,0 +1,5 @@
+class Program
+{
+    [System.STAThread]
+    static void Main() => Corel_Exporter.Main.Start();
+}
