@@ -13,7 +13,7 @@ namespace another_Corel_Test
         /// the host needs.
         /// </summary>
         [STAThread]
-        static public void a()
+        static public void Start()
         {
             // Calls the macro function ImportRegMarksFromHost
             Launcher.Launcher.LaunchMacro("Main.ImportRegMarksFromHost");

@@ -1,5 +1,5 @@
 class Program
 {
     [System.STAThread]
-    static void Main() => another_Corel_Test.Main.a();
+    static void Main() => another_Corel_Test.Main.Start();
 }
